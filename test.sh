@@ -8,8 +8,8 @@ setsid bash serve.sh > obj/serve.log 2>&1 &
 server=$!
 trap 'kill -- -$server; wait $server' EXIT
 url=http://127.0.0.1:8080/WebForm1.aspx
-for _ in $(seq 120); do
-    (exec 3<> /dev/tcp/127.0.0.1/8080) 2> /dev/null && break
+for _ in $(seq 120); do # nginx on 8080 and Mono's FastCGI server on 9000
+    (exec 3<> /dev/tcp/127.0.0.1/8080 && exec 4<> /dev/tcp/127.0.0.1/9000) 2> /dev/null && break
     sleep 1
 done
 passed=0 failed=0
