@@ -46,7 +46,7 @@ namespace Borland.Delphi
         /// <summary>
         /// Returns whether a member named AName was found on AClass; ACode holds it only when true.
         /// </summary>
-        bool GetMethodAddress([TAliasType(typeof(a))] a AClass, [In] string AName, out MemberInfo ACode);
+        bool GetMethodAddress([TAliasType(typeof(TClass))] TClass AClass, [In] string AName, out MemberInfo ACode);
     }
 
     /// <summary>

@@ -8,9 +8,9 @@ namespace Borland.Delphi
     }
 
     /// <summary>
-    /// The class handed to IProxySystemSupport.GetMethodAddress.
+    /// A class reference, as handed to IProxySystemSupport.GetMethodAddress.
     /// </summary>
-    public class a
+    public class TClass
     {
     }
 }
