@@ -6,7 +6,7 @@ namespace Borland.Delphi
     /// Auto layout lets the runtime reorder these fields, so this struct must not be passed to
     /// native code expecting a fixed layout.
     /// </summary>
-    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
+    [StructLayout(LayoutKind.Auto)]
     internal struct ParseLocals
     {
         public int I;
