@@ -3,7 +3,7 @@ namespace Borland.Delphi
     /// <summary>
     /// Zero is false; MaxValue is -1, all bits set, so any nonzero value should count as true.
     /// </summary>
-    [TInt32Subrange(-2147483648, 2147483647, typeof(WordBool))]
+    [TInt32Subrange(int.MinValue, int.MaxValue, typeof(WordBool))]
     [TSubrange]
     public enum WordBool : short
     {
@@ -16,7 +16,7 @@ namespace Borland.Delphi
     /// Same convention as WordBool, one byte wide: zero is false, -1 is true.
     /// </summary>
     [TSubrange]
-    [TInt32Subrange(-2147483648, 2147483647, typeof(ByteBool))]
+    [TInt32Subrange(int.MinValue, int.MaxValue, typeof(ByteBool))]
     public enum ByteBool : sbyte
     {
         MinValue = 0,
